@@ -6,6 +6,7 @@ namespace BubbleSort
 {
   public sealed partial class OneBasedIntArray: IEnumerable, IEnumerable<int>
   {
+    private int[] NullBasedArray;
     public OneBasedIntArray() => NullBasedArray = new int[5];
     public OneBasedIntArray Clone()
     {
