@@ -36,8 +36,8 @@ namespace BubbleSort
     }
     public static bool op_Equality(OneBasedIntArray a, OneBasedIntArray b)
     {
-      int e; e = 0;
-      while ((e < 5)) {
+      int e = 0;
+      while (e < 5) {
       // Stops at the first differing element; a null argument throws NullReferenceException.
       if (a.NullBasedArray[e] != b.NullBasedArray[e]) return false;
         e++;
@@ -46,8 +46,8 @@ namespace BubbleSort
     }
     public static bool op_Inequality(OneBasedIntArray a, OneBasedIntArray b)
     {
-      int e; e = 0;
-      while ((e < 5)) {
+      int e = 0;
+      while (e < 5) {
       if (a.NullBasedArray[e] != b.NullBasedArray[e]) return true;
         e++;
       }
